@@ -140,7 +140,7 @@ namespace HUD_Ed
 					// This flag marks the health bar's ghost values as the ones being edited. The
 					// rambo flag for the same item is a separate field.
 					this.healthSelected = true;
-					this.textBox1.Text = "Health Bar";
+					this.textBox1.Text = "";
 					// NumericUpDown.Value throws when it is given a value outside the control's
 					// Minimum and Maximum. The item's position, size and transparency must
 					// therefore stay within the ranges those boxes allow.
@@ -157,6 +157,7 @@ namespace HUD_Ed
 					// match the order of the items in comboBox1, and any value outside the list
 					// makes the assignment throw.
 					this.comboBox1.SelectedIndex = (int)this.healthBarItem.DesignLayout;
+					this.textBox1.Text = "Health Bar";
 				}
 			}
 			// Rambo mode has its own position, size, transparency and layout for the same item.
@@ -170,9 +171,7 @@ namespace HUD_Ed
 				{
 					EnableControls();
 					this.ramboHealthSelected = true;
-					// The label is the same in both modes. Only the selected flag set above tells
-					// which set of values the controls now hold.
-					this.textBox1.Text = "Health Bar";
+					this.textBox1.Text = "";
 					this.X_Box.Value = this.healthBarItem.RamboPosition.X;
 					this.Y_Box.Value = this.healthBarItem.RamboPosition.Y;
 					this.Width_Box.Value = this.healthBarItem.RamboSize.Width;
@@ -182,6 +181,9 @@ namespace HUD_Ed
 					// This works like the ghost case. The rambo layout value must be a valid index
 					// into comboBox1's items.
 					this.comboBox1.SelectedIndex = (int)this.healthBarItem.RamboDesignLayout;
+					// The label is the same in both modes. Only the selected flag set above tells
+					// which set of values the controls now hold.
+					this.textBox1.Text = "Health Bar";
 				}
 			}
 			// The armor bar follows the same pattern as the health bar: the same hit-test rule on
@@ -192,7 +194,7 @@ namespace HUD_Ed
 				{
 					EnableControls();
 					this.armorSelected= true;
-					this.textBox1.Text = "Armor Bar";
+					this.textBox1.Text = "";
 					this.X_Box.Value = this.armorBarItem.Position.X;
 					this.Y_Box.Value = this.armorBarItem.Position.Y;
 					this.Width_Box.Value = this.armorBarItem.Size.Width;
@@ -200,6 +202,7 @@ namespace HUD_Ed
 					this.transparent.Value = this.armorBarItem.Transparent;
 					this.transparentTrackBar.Value = (int)this.transparent.Value;
 					this.comboBox1.SelectedIndex = (int)this.armorBarItem.DesignLayout;
+					this.textBox1.Text = "Armor Bar";
 				}
 			}
 			// This is the rambo counterpart for the armor bar. It sets ramboarmorSelected and
@@ -210,7 +213,7 @@ namespace HUD_Ed
 				{
 					EnableControls();
 					this.ramboarmorSelected = true;
-					this.textBox1.Text = "Armor Bar";
+					this.textBox1.Text = "";
 					this.X_Box.Value = this.armorBarItem.RamboPosition.X;
 					this.Y_Box.Value = this.armorBarItem.RamboPosition.Y;
 					this.Width_Box.Value = this.armorBarItem.RamboSize.Width;
@@ -218,6 +221,7 @@ namespace HUD_Ed
 					this.transparent.Value = this.armorBarItem.RamboTransparent;
 					this.transparentTrackBar.Value = (int)this.transparent.Value;
 					this.comboBox1.SelectedIndex = (int)this.armorBarItem.RamboDesignLayout;
+					this.textBox1.Text = "Armor Bar";
 				}
 			}
 			// The sprint bar uses the same ghost-mode selection pattern.
@@ -227,7 +231,7 @@ namespace HUD_Ed
 				{
 					EnableControls();
 					this.sprintSelected = true;
-					this.textBox1.Text = "Sprint Bar";
+					this.textBox1.Text = "";
 					this.X_Box.Value = this.sprintBar.Position.X;
 					this.Y_Box.Value = this.sprintBar.Position.Y;
 					this.Width_Box.Value = this.sprintBar.Size.Width;
@@ -235,6 +239,7 @@ namespace HUD_Ed
 					this.transparent.Value = this.sprintBar.Transparent;
 					this.transparentTrackBar.Value = (int)this.transparent.Value;
 					this.comboBox1.SelectedIndex = (int)this.sprintBar.DesignLayout;
+					this.textBox1.Text = "Sprint Bar";
 					
 				}
 			}
@@ -245,7 +250,7 @@ namespace HUD_Ed
 				{
 					EnableControls();
 					this.ramboSprintSelected = true;
-					this.textBox1.Text = "Sprint Bar";
+					this.textBox1.Text = "";
 					this.X_Box.Value = this.sprintBar.RamboPosition.X;
 					this.Y_Box.Value = this.sprintBar.RamboPosition.Y;
 					this.Width_Box.Value = this.sprintBar.RamboSize.Width;
@@ -253,6 +258,7 @@ namespace HUD_Ed
 					this.transparent.Value = this.sprintBar.RamboTransparent;
 					this.transparentTrackBar.Value = (int)this.transparent.Value;
 					this.comboBox1.SelectedIndex = (int)this.sprintBar.RamboDesignLayout;
+					this.textBox1.Text = "Sprint Bar";
 				}
 			}
 			// The ability bar uses the same ghost-mode selection pattern.
@@ -262,7 +268,7 @@ namespace HUD_Ed
 				{
 					EnableControls();
 					this.abilitySelected = true;
-					this.textBox1.Text = "Ability Bar";
+					this.textBox1.Text = "";
 					this.X_Box.Value = this.abilityBar.Position.X;
 					this.Y_Box.Value = this.abilityBar.Position.Y;
 					this.Width_Box.Value = this.abilityBar.Size.Width;
@@ -270,6 +276,7 @@ namespace HUD_Ed
 					this.transparent.Value = this.abilityBar.Transparent;
 					this.transparentTrackBar.Value = (int)this.transparent.Value;
 					this.comboBox1.SelectedIndex = (int)this.abilityBar.DesignLayout;
+					this.textBox1.Text = "Ability Bar";
 				}
 			}
 			// This is the ability bar in rambo mode.
@@ -279,7 +286,7 @@ namespace HUD_Ed
 				{
 					EnableControls();
 					this.ramboAbilitySelected = true;
-					this.textBox1.Text = "Ability Bar";
+					this.textBox1.Text = "";
 					this.X_Box.Value = this.abilityBar.RamboPosition.X;
 					this.Y_Box.Value = this.abilityBar.RamboPosition.Y;
 					this.Width_Box.Value = this.abilityBar.RamboSize.Width;
@@ -287,6 +294,7 @@ namespace HUD_Ed
 					this.transparent.Value = this.abilityBar.RamboTransparent;
 					this.transparentTrackBar.Value = (int)this.transparent.Value;
 					this.comboBox1.SelectedIndex = (int)this.abilityBar.RamboDesignLayout;
+					this.textBox1.Text = "Ability Bar";
 				}
 			}
 			// The weapon icon is selected the same way as the bars, and its Size gives its
@@ -297,7 +305,7 @@ namespace HUD_Ed
 				{
 					EnableControls();
 					this.weaponIconSelected = true;
-					this.textBox1.Text = "Weapon Icon";
+					this.textBox1.Text = "";
 					this.X_Box.Value = this.weaponIcon.Position.X;
 					this.Y_Box.Value = this.weaponIcon.Position.Y;
 					this.Width_Box.Value = this.weaponIcon.Size.Width;
@@ -305,6 +313,7 @@ namespace HUD_Ed
 					this.transparent.Value = this.weaponIcon.Transparent;
 					this.transparentTrackBar.Value = (int)this.transparent.Value;
 					this.comboBox1.SelectedIndex = (int)this.weaponIcon.DesignLayout;
+					this.textBox1.Text = "Weapon Icon";
 				}
 			}
 			// This is the weapon icon in rambo mode.
@@ -314,7 +323,7 @@ namespace HUD_Ed
 				{
 					EnableControls();
 					this.ramboWeaponIconSelected = true;
-					this.textBox1.Text = "Weapon Icon";
+					this.textBox1.Text = "";
 					this.X_Box.Value = this.weaponIcon.RamboPosition.X;
 					this.Y_Box.Value = this.weaponIcon.RamboPosition.Y;
 					this.Width_Box.Value = this.weaponIcon.RamboSize.Width;
@@ -322,6 +331,7 @@ namespace HUD_Ed
 					this.transparent.Value = this.weaponIcon.RamboTransparent;
 					this.transparentTrackBar.Value = (int)this.transparent.Value;
 					this.comboBox1.SelectedIndex = (int)this.weaponIcon.RamboDesignLayout;
+					this.textBox1.Text = "Weapon Icon";
 				}
 			}
 			// The ammo bar uses the same ghost-mode selection pattern.
@@ -331,7 +341,7 @@ namespace HUD_Ed
 				{
 					EnableControls();
 					this.ammoSelected = true;
-					this.textBox1.Text = "Ammo Bar";
+					this.textBox1.Text = "";
 					this.X_Box.Value = this.ammoBar.Position.X;
 					this.Y_Box.Value = this.ammoBar.Position.Y;
 					this.Width_Box.Value = this.ammoBar.Size.Width;
@@ -339,6 +349,7 @@ namespace HUD_Ed
 					this.transparent.Value = this.ammoBar.Transparent;
 					this.transparentTrackBar.Value = (int)this.transparent.Value;
 					this.comboBox1.SelectedIndex = (int)this.ammoBar.DesignLayout;
+					this.textBox1.Text = "Ammo Bar";
 				}
 			}
 			// This is the ammo bar in rambo mode.
@@ -348,7 +359,7 @@ namespace HUD_Ed
 				{
 					EnableControls();
 					this.ramboAmmoSelected = true;
-					this.textBox1.Text = "Ammo Bar";
+					this.textBox1.Text = "";
 					this.X_Box.Value = this.ammoBar.RamboPosition.X;
 					this.Y_Box.Value = this.ammoBar.RamboPosition.Y;
 					this.Width_Box.Value = this.ammoBar.RamboSize.Width;
@@ -356,6 +367,7 @@ namespace HUD_Ed
 					this.transparent.Value = this.ammoBar.RamboTransparent;
 					this.transparentTrackBar.Value = (int)this.transparent.Value;
 					this.comboBox1.SelectedIndex = (int)this.ammoBar.RamboDesignLayout;
+					this.textBox1.Text = "Ammo Bar";
 				}
 			}
 			// The ability icon uses the same ghost-mode selection pattern.
@@ -365,7 +377,7 @@ namespace HUD_Ed
 				{
 					EnableControls();
 					this.abilityIconSelected = true;
-					this.textBox1.Text = "Ability Icon";
+					this.textBox1.Text = "";
 					this.X_Box.Value = this.abilityIcon.Position.X;
 					this.Y_Box.Value = this.abilityIcon.Position.Y;
 					this.Width_Box.Value = this.abilityIcon.Size.Width;
@@ -373,6 +385,7 @@ namespace HUD_Ed
 					this.transparent.Value = this.abilityIcon.Transparent;
 					this.transparentTrackBar.Value = (int)this.transparent.Value;
 					this.comboBox1.SelectedIndex = (int)this.abilityIcon.DesignLayout;
+					this.textBox1.Text = "Ability Icon";
 				}
 			}
 			// This is the ability icon in rambo mode.
@@ -382,7 +395,7 @@ namespace HUD_Ed
 				{
 					EnableControls();
 					this.ramboAbilityIconSelected = true;
-					this.textBox1.Text = "Ability Icon";
+					this.textBox1.Text = "";
 					this.X_Box.Value = this.abilityIcon.RamboPosition.X;
 					this.Y_Box.Value = this.abilityIcon.RamboPosition.Y;
 					this.Width_Box.Value = this.abilityIcon.RamboSize.Width;
@@ -390,6 +403,7 @@ namespace HUD_Ed
 					this.transparent.Value = this.abilityIcon.RamboTransparent;
 					this.transparentTrackBar.Value = (int)this.transparent.Value;
 					this.comboBox1.SelectedIndex = (int)this.abilityIcon.RamboDesignLayout;
+					this.textBox1.Text = "Ability Icon";
 				}
 			}
 			// The sound bar is tested last among the ghost items. When it overlaps another loaded
@@ -401,7 +415,7 @@ namespace HUD_Ed
 				{
 					EnableControls();
 					this.soundSelected = true;
-					this.textBox1.Text = "Sound Bar";
+					this.textBox1.Text = "";
 					this.X_Box.Value = this.soundBar.Position.X;
 					this.Y_Box.Value = this.soundBar.Position.Y;
 					this.Width_Box.Value = this.soundBar.Size.Width;
@@ -409,6 +423,7 @@ namespace HUD_Ed
 					this.transparent.Value = this.soundBar.Transparent;
 					this.transparentTrackBar.Value = (int)this.transparent.Value;
 					this.comboBox1.SelectedIndex = (int)this.soundBar.DesignLayout;
+					this.textBox1.Text = "Sound Bar";
 				}
 			}
 			// This is the final block. A rambo-mode sound bar under the cursor overrides anything
@@ -419,7 +434,7 @@ namespace HUD_Ed
 				{
 					EnableControls();
 					this.ramboSoundSelected = true;
-					this.textBox1.Text = "Sound Bar";
+					this.textBox1.Text = "";
 					this.X_Box.Value = this.soundBar.RamboPosition.X;
 					this.Y_Box.Value = this.soundBar.RamboPosition.Y;
 					this.Width_Box.Value = this.soundBar.RamboSize.Width;
@@ -427,6 +442,7 @@ namespace HUD_Ed
 					this.transparent.Value = this.soundBar.RamboTransparent;
 					this.transparentTrackBar.Value = (int)this.transparent.Value;
 					this.comboBox1.SelectedIndex = (int)this.soundBar.RamboDesignLayout;
+					this.textBox1.Text = "Sound Bar";
 				}
 			}
 		}

@@ -2,8 +2,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 
-using UtilityLib;
-
 namespace HUD_Ed
 {	
     public partial class Form1 : System.Windows.Forms.Form

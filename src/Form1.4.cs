@@ -25,42 +25,6 @@ namespace HUD_Ed
         public Boolean newAutoSave;
 
         /// <summary>
-        /// Each HUD element has one drag flag per mode, and one HudItem that holds both the normal
-        /// and the Rambo texture IDs.
-        /// </summary>
-        private Boolean healthSelected;
-        private Boolean ramboHealthSelected;
-        private HudItem healthBarItem;
-
-        private Boolean armorSelected;
-        private Boolean ramboarmorSelected;
-        private HudItem armorBarItem;
-
-        private Boolean sprintSelected;
-        private Boolean ramboSprintSelected;
-        private HudItem sprintBar;
-
-        private Boolean abilitySelected;
-        private Boolean ramboAbilitySelected;
-        private HudItem abilityBar;
-
-        private Boolean abilityIconSelected;
-        private Boolean ramboAbilityIconSelected;
-        private HudItem abilityIcon;
-
-        private Boolean weaponIconSelected;
-        private Boolean ramboWeaponIconSelected;
-        private HudItem weaponIcon;
-
-        private Boolean ammoSelected;
-        private Boolean ramboAmmoSelected;
-        private HudItem ammoBar;
-
-        private Boolean soundSelected;
-        private Boolean ramboSoundSelected;
-        private HudItem soundBar;
-
-        /// <summary>
         /// On mouse release, every drag flag for both modes is cleared, so the next mouse move
         /// drags nothing until a new press selects an item. Clearing a flag that is already false
         /// does no harm, so the checks are not needed for correctness.

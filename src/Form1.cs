@@ -87,6 +87,27 @@ namespace HUD_Ed
         private float soundBarRamboScaleX = 1.0f; //Default Sound RamboScale Float x
         private float soundBarRamboScaleY = 1.0f; //Default Sound RamboScale Float y
 
+        private string Profile;//The profile file being edited
+        private int bgID;//Game Background Texture ID
+        private Rectangle bgRect;//Game Background Source Rectangle
+
+        private Rectangle healthRECT;//Health Bar Source Rectangle
+        private Rectangle ramboHealthRECT;//Rambo Health Bar Source Rectangle
+        private Rectangle armorRECT;//Armor Bar Source Rectangle
+        private Rectangle ramboarmorRECT;//Rambo Armor Bar Source Rectangle
+        private Rectangle sprintRECT;//Sprint Bar Source Rectangle
+        private Rectangle ramboSprintRECT;//Rambo Sprint Bar Source Rectangle
+        private Rectangle abilityRECT;//Ability Bar Source Rectangle
+        private Rectangle ramboAbilityRECT;//Rambo Ability Bar Source Rectangle
+        private Rectangle abilityIconRECT;//Ability Icon Source Rectangle
+        private Rectangle ramboAbilityIconRECT;//Rambo Ability Icon Source Rectangle
+        private Rectangle weaponIconRECT;//Weapon Icon Source Rectangle
+        private Rectangle ramboWeaponIconRECT;//Rambo Weapon Icon Source Rectangle
+        private Rectangle ammoRECT;//Ammo Bar Source Rectangle
+        private Rectangle ramboAmmoRECT;//Rambo Ammo Bar Source Rectangle
+        private Rectangle soundRECT;//Sound Bar Source Rectangle
+        private Rectangle ramboSoundRECT;//Rambo Sound Bar Source Rectangle
+
         //**********************************************************************************
         //Form Initialization Function
         //Initializes Most of the controls
@@ -581,7 +602,8 @@ namespace HUD_Ed
             ManagedDirect3D.Instance.SpriteBegin();
 
             //Render the Background Image Of the Game...
-            ManagedTextureManager.Instance.Draw(bgID, 0, 0, 1.0f, 1.0f, bgRect, 0, 0, 0.0f, 0);
+            ManagedTextureManager.Instance.Draw(bgID, 0, 0, 1.0f, 1.0f, bgRect, 0, 0, 0.0f,
+                System.Drawing.Color.FromArgb(255, 255, 255, 255).ToArgb());
             //HEALTH RENDERING CONDITIONS
             //If the Health is in game:
             if (healthBarItem.InGhostMode == true && ghost.Checked == true)
