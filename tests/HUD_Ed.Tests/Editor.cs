@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
 using HUD_Ed;
+using VELLELIX;
 using Xunit;
 
 // The editor's controls and the program's frame share one display and one Direct3D wrapper.
@@ -37,10 +38,16 @@ namespace HUD_Ed.Tests
             return (T)Form.Controls.Find(name, true)[0];
         }
 
+        /// <summary>Clicks the item of a menu on the menu strip: File, Mode or Help.</summary>
         public void Menu(string name)
         {
-            MenuStrip menu = Get<MenuStrip>("menuStrip1");
-            ((ToolStripMenuItem)menu.Items.Find(name, true)[0]).PerformClick();
+            foreach (ToolStripMenuItem menu in Get<MenuStrip>("menuStrip1").Items)
+                foreach (ToolStripItem item in menu.DropDownItems)
+                    if (item.Name == name)
+                    {
+                        item.PerformClick();
+                        return;
+                    }
         }
 
         /// <summary>A private field of the form, such as an item or the profile path.</summary>
@@ -86,6 +93,26 @@ namespace HUD_Ed.Tests
             Application.DoEvents();
             Form.Update();
             Form.Render();
+        }
+
+        /// <summary>Every value of an item that a profile holds.</summary>
+        public static string State(HudItem item)
+        {
+            return string.Join(" ", item.Position, item.Size, item.Transparent, item.DesignLayout, item.InGhostMode,
+                item.RamboPosition, item.RamboSize, item.RamboTransparent, item.RamboDesignLayout, item.InRamboMode);
+        }
+
+        /// <summary>Whether the texture manager shows anything for the id on the main panel.</summary>
+        public bool Draws(int id)
+        {
+            ManagedDirect3D.Instance.Clear(Main, 0, 0, 0);
+            ManagedDirect3D.Instance.DeviceBegin();
+            ManagedDirect3D.Instance.SpriteBegin();
+            ManagedTextureManager.Instance.Draw(id, 0, 0, 1.0f, 1.0f, new Rectangle(0, 0, 16, 16), 0, 0, 0.0f, Color.White.ToArgb());
+            ManagedDirect3D.Instance.SpriteEnd();
+            ManagedDirect3D.Instance.DeviceEnd();
+            ManagedDirect3D.Instance.Present(Main);
+            return Pixel(Main, 8, 8).ToArgb() != Color.Black.ToArgb();
         }
 
         /// <summary>The colour shown on screen at a point of a control.</summary>

@@ -1,4 +1,3 @@
-using System.Drawing;
 using VELLELIX;
 using Xunit;
 
@@ -14,19 +13,6 @@ namespace HUD_Ed.Tests
             get { return ManagedTextureManager.Instance; }
         }
 
-        /// <summary>Whether drawing the id on the main panel shows anything.</summary>
-        private static bool Draws(Editor editor, int id)
-        {
-            ManagedDirect3D.Instance.Clear(editor.Main, 0, 0, 0);
-            ManagedDirect3D.Instance.DeviceBegin();
-            ManagedDirect3D.Instance.SpriteBegin();
-            Textures.Draw(id, 0, 0, 1.0f, 1.0f, new Rectangle(0, 0, 16, 16), 0, 0, 0.0f, Color.White.ToArgb());
-            ManagedDirect3D.Instance.SpriteEnd();
-            ManagedDirect3D.Instance.DeviceEnd();
-            ManagedDirect3D.Instance.Present(editor.Main);
-            return Editor.Pixel(editor.Main, 8, 8).ToArgb() != Color.Black.ToArgb();
-        }
-
         [Fact]
         public void AFileLoadedTwiceKeepsOneIdUntilItsLastRelease()
         {
@@ -39,9 +25,9 @@ namespace HUD_Ed.Tests
                 Assert.NotEqual(first, Textures.LoadTexture(Armor, 0));
 
                 Textures.ReleaseTexture(first);
-                Assert.True(Draws(editor, first));
+                Assert.True(editor.Draws(first));
                 Textures.ReleaseTexture(first);
-                Assert.False(Draws(editor, first));
+                Assert.False(editor.Draws(first));
             }
         }
 
@@ -52,12 +38,12 @@ namespace HUD_Ed.Tests
             {
                 int health = Textures.LoadTexture(Health, 0);
                 int armor = Textures.LoadTexture(Armor, 0);
-                Assert.True(Draws(editor, health));
+                Assert.True(editor.Draws(health));
 
                 Textures.ShutdownManagedTextureManager();
-                Assert.False(Draws(editor, health));
-                Assert.False(Draws(editor, armor));
-                Assert.True(Draws(editor, Textures.LoadTexture(Health, 0)));
+                Assert.False(editor.Draws(health));
+                Assert.False(editor.Draws(armor));
+                Assert.True(editor.Draws(Textures.LoadTexture(Health, 0)));
             }
         }
     }
