@@ -174,12 +174,12 @@ namespace Microsoft.DirectX.Direct3D
         }
 
         /// <summary>
-        /// Starts drawing into the device's current render target.
+        /// Starts drawing into the device's current render target; System.Drawing always blends by
+        /// alpha, which is what SpriteFlags.AlphaBlend asks for.
         /// </summary>
         public void Begin(SpriteFlags flags)
         {
             graphics = Graphics.FromImage(device.RenderTarget.Buffer);
-            graphics.CompositingMode = (flags & SpriteFlags.AlphaBlend) != 0 ? CompositingMode.SourceOver : CompositingMode.SourceCopy;
             graphics.InterpolationMode = InterpolationMode.NearestNeighbor;
         }
 
