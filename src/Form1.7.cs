@@ -23,14 +23,14 @@ public partial class Form1 : System.Windows.Forms.Form
 		// The name is resolved against the executable's folder, not the current directory.
 		// FileMode.Open requires the file to exist; a missing profile throws before anything is
 		// read.
-		FileStream fs = new FileStream(Path.Combine(Application.StartupPath, fileName), FileMode.Open);
+		using FileStream fs = new FileStream(Path.Combine(Application.StartupPath, fileName), FileMode.Open);
 		// Every record has the same layout: an Int32 version, a length-prefixed string, then four
 		// Int32 values (width, height, x, y), an Int32 transparency and a one-byte Boolean. A
 		// record is 26 bytes plus the string's length. For example, "Three" takes 1 length byte
 		// plus 5 characters, so its record is 4 + 6 + 16 + 4 + 1 = 31 bytes. A truncated file
 		// makes the next read throw EndOfStreamException, and the elements already assigned keep
 		// their new values.
-		BinaryReader file = new BinaryReader(fs);
+		using BinaryReader file = new BinaryReader(fs);
 
 		// The version is read only to step over it. Its value does not change how the rest of the
 		// record is parsed.
@@ -661,7 +661,7 @@ public partial class Form1 : System.Windows.Forms.Form
 		weaponIcon.RamboTransparent = file.ReadInt32();
 		weaponIcon.InRamboMode = file.ReadBoolean();
 		// Closing the reader also closes the underlying FileStream. This line runs only when all
-		// 16 records were read without an exception.
+		// 16 records were read without an exception; otherwise the using declarations close them.
 		file.Close();
 	}
 
