@@ -24,7 +24,7 @@ public partial class Form1 : System.Windows.Forms.Form
 		// FileMode.Open requires the file to exist; a missing profile throws before anything is
 		// read.
 		using FileStream fs = new FileStream(Path.Combine(Application.StartupPath, fileName), FileMode.Open);
-		// Every record has the same layout: an Int32 version, a length-prefixed string, then four
+		// Every record has the same layout: an Int32 layout length, a length-prefixed string, then four
 		// Int32 values (width, height, x, y), an Int32 transparency and a one-byte Boolean. A
 		// record is 26 bytes plus the string's length. For example, "Three" takes 1 length byte
 		// plus 5 characters, so its record is 4 + 6 + 16 + 4 + 1 = 31 bytes. A truncated file
@@ -32,9 +32,9 @@ public partial class Form1 : System.Windows.Forms.Form
 		// their new values.
 		using BinaryReader file = new BinaryReader(fs);
 
-		// The version is read only to step over it. Its value does not change how the rest of the
-		// record is parsed.
-		int version = file.ReadInt32(); // read file version
+		// The layout's length is read only to step over it, since ReadString reads the string's
+		// own length prefix.
+		file.ReadInt32(); // layout length
 		string layout = file.ReadString();
 		// String comparison is ordinal and case-sensitive, so only these five exact spellings
 		// match. Any other string leaves DesignLayout and BitmapID as they were before the call.
@@ -67,13 +67,9 @@ public partial class Form1 : System.Windows.Forms.Form
 			healthBarItem.BitmapID = ManagedTextureManager.Instance.LoadTexture("Resource/HudImages/healthBar5.png", 0);
 		}
 		// Width comes before height, matching the order the values are stored in.
-		int x = file.ReadInt32();
-		int y = file.ReadInt32();
-		healthBarItem.Size = new Size(x, y);
+		healthBarItem.Size = new Size(file.ReadInt32(), file.ReadInt32());
 		// Position is stored as x then y, right after the size.
-		int p1 = file.ReadInt32();
-		int p2 = file.ReadInt32();
-		healthBarItem.Position = new Point(p1, p2);
+		healthBarItem.Position = new Point(file.ReadInt32(), file.ReadInt32());
 		// Transparency is stored as a full Int32, not a byte.
 		healthBarItem.Transparent = file.ReadInt32();
 		// The Boolean takes exactly one byte in the stream and ends the record.
@@ -81,7 +77,7 @@ public partial class Form1 : System.Windows.Forms.Form
 
 		// The alternate-mode record for the same element follows immediately, in the same format
 		// as the normal one.
-		version = file.ReadInt32(); // read file version
+		file.ReadInt32(); // layout length
 		layout = file.ReadString();
 		// The alternate record can pick a different layout from the normal one. It uses the same
 		// five image files, stored in the Rambo fields instead.
@@ -110,21 +106,16 @@ public partial class Form1 : System.Windows.Forms.Form
 			healthBarItem.RamboDesignLayout = HudItem.Layout.Five;
 			healthBarItem.RamboBitmapID = ManagedTextureManager.Instance.LoadTexture("Resource/HudImages/healthBar5.png", 0);
 		}
-		// Separate locals are used here, but the values are read in the same width, height, x, y
-		// order.
-		int x2 = file.ReadInt32();
-		int y2 = file.ReadInt32();
-		healthBarItem.RamboSize = new Size(x2, y2);
-		int p12 = file.ReadInt32();
-		int p22 = file.ReadInt32();
-		healthBarItem.RamboPosition = new Point(p12, p22);
+		// The values are read in the same width, height, x, y order.
+		healthBarItem.RamboSize = new Size(file.ReadInt32(), file.ReadInt32());
+		healthBarItem.RamboPosition = new Point(file.ReadInt32(), file.ReadInt32());
 		healthBarItem.RamboTransparent = file.ReadInt32();
 		// This flag sets InRamboMode, while the normal record's flag sets InGhostMode. Swapping
 		// the two blocks would swap which mode each flag controls.
 		healthBarItem.InRamboMode = file.ReadBoolean();
 
 		// Third record: the armor bar's normal mode.
-		version = file.ReadInt32(); // read file version
+		file.ReadInt32(); // layout length
 		layout = file.ReadString();
 		if (layout == "One")
 		{
@@ -151,18 +142,14 @@ public partial class Form1 : System.Windows.Forms.Form
 			armorBarItem.DesignLayout = HudItem.Layout.Five;
 			armorBarItem.BitmapID = ManagedTextureManager.Instance.LoadTexture("Resource/HudImages/armorBar5.png", 0);
 		}
-		int x3 = file.ReadInt32();
-		int y3 = file.ReadInt32();
-		armorBarItem.Size = new Size(x3, y3);
-		int p13 = file.ReadInt32();
-		int p23 = file.ReadInt32();
-		armorBarItem.Position = new Point(p13, p23);
+		armorBarItem.Size = new Size(file.ReadInt32(), file.ReadInt32());
+		armorBarItem.Position = new Point(file.ReadInt32(), file.ReadInt32());
 		armorBarItem.Transparent = file.ReadInt32();
 		armorBarItem.InGhostMode = file.ReadBoolean();
 
 		
 		// Fourth record: the armor bar's alternate mode.
-		version = file.ReadInt32(); // read file version
+		file.ReadInt32(); // layout length
 		layout = file.ReadString();
 		if (layout == "One")
 		{
@@ -191,19 +178,14 @@ public partial class Form1 : System.Windows.Forms.Form
 		}
 		// p12 and p22 are reused here to hold width and height, not a position. The position goes
 		// into px2 and py2 below.
-		p12 = file.ReadInt32();
-		p22 = file.ReadInt32();
-		armorBarItem.RamboSize = new Size(p12, p22);
-		int px2 = file.ReadInt32();
-		int py2 = file.ReadInt32();
-		armorBarItem.RamboPosition = new Point(px2, py2);
+		armorBarItem.RamboSize = new Size(file.ReadInt32(), file.ReadInt32());
+		armorBarItem.RamboPosition = new Point(file.ReadInt32(), file.ReadInt32());
 		armorBarItem.RamboTransparent = file.ReadInt32();
 		armorBarItem.InRamboMode = file.ReadBoolean();
 
 		
-		// Fifth record: the sprint bar's normal mode. The locals x, y, p1 and p2 are reused, since
-		// each element's values are assigned before the next read overwrites them.
-		version = file.ReadInt32(); // read file version
+		// Fifth record: the sprint bar's normal mode.
+		file.ReadInt32(); // layout length
 		layout = file.ReadString();
 		if (layout == "One")
 		{
@@ -230,18 +212,14 @@ public partial class Form1 : System.Windows.Forms.Form
 			sprintBar.DesignLayout = HudItem.Layout.Five;
 			sprintBar.BitmapID = ManagedTextureManager.Instance.LoadTexture("Resource/HudImages/sprintBar5.png", 0);
 		}
-		 x = file.ReadInt32();
-		 y = file.ReadInt32();
-		sprintBar.Size = new Size(x, y);
-		 p1 = file.ReadInt32();
-		 p2 = file.ReadInt32();
-		sprintBar.Position = new Point(p1, p2);
+		sprintBar.Size = new Size(file.ReadInt32(), file.ReadInt32());
+		sprintBar.Position = new Point(file.ReadInt32(), file.ReadInt32());
 		sprintBar.Transparent = file.ReadInt32();
 		sprintBar.InGhostMode = file.ReadBoolean();
 
 
 		// Sixth record: the sprint bar's alternate mode.
-		version = file.ReadInt32(); // read file version
+		file.ReadInt32(); // layout length
 		layout = file.ReadString();
 		if (layout == "One")
 		{
@@ -268,18 +246,14 @@ public partial class Form1 : System.Windows.Forms.Form
 			sprintBar.RamboDesignLayout = HudItem.Layout.Five;
 			sprintBar.RamboBitmapID = ManagedTextureManager.Instance.LoadTexture("Resource/HudImages/sprintBar5.png", 0);
 		}
-		 p12 = file.ReadInt32();
-		 p22 = file.ReadInt32();
-		sprintBar.RamboSize = new Size(p12, p22);
-		 px2 = file.ReadInt32();
-		py2 = file.ReadInt32();
-		sprintBar.RamboPosition = new Point(px2, py2);
+		sprintBar.RamboSize = new Size(file.ReadInt32(), file.ReadInt32());
+		sprintBar.RamboPosition = new Point(file.ReadInt32(), file.ReadInt32());
 		sprintBar.RamboTransparent = file.ReadInt32();
 		sprintBar.InRamboMode = file.ReadBoolean();
 
 		
 		// Seventh record: the ability bar's normal mode.
-		version = file.ReadInt32(); // read file version
+		file.ReadInt32(); // layout length
 		layout = file.ReadString();
 		if (layout == "One")
 		{
@@ -306,18 +280,14 @@ public partial class Form1 : System.Windows.Forms.Form
 			abilityBar.DesignLayout = HudItem.Layout.Five;
 			abilityBar.BitmapID = ManagedTextureManager.Instance.LoadTexture("Resource/HudImages/abilityBar5.png", 0);
 		}
-		 x = file.ReadInt32();
-		 y = file.ReadInt32();
-		abilityBar.Size = new Size(x, y);
-		 p1 = file.ReadInt32();
-		 p2 = file.ReadInt32();
-		abilityBar.Position = new Point(p1, p2);
+		abilityBar.Size = new Size(file.ReadInt32(), file.ReadInt32());
+		abilityBar.Position = new Point(file.ReadInt32(), file.ReadInt32());
 		abilityBar.Transparent = file.ReadInt32();
 		abilityBar.InGhostMode = file.ReadBoolean();
 
 
 		// Eighth record: the ability bar's alternate mode.
-		version = file.ReadInt32(); // read file version
+		file.ReadInt32(); // layout length
 		layout = file.ReadString();
 		if (layout == "One")
 		{
@@ -344,19 +314,15 @@ public partial class Form1 : System.Windows.Forms.Form
 			abilityBar.RamboDesignLayout = HudItem.Layout.Five;
 			abilityBar.RamboBitmapID = ManagedTextureManager.Instance.LoadTexture("Resource/HudImages/abilityBar5.png", 0);
 		}
-		 p12 = file.ReadInt32();
-		 p22 = file.ReadInt32();
-		abilityBar.RamboSize = new Size(p12, p22);
-		 px2 = file.ReadInt32();
-		py2 = file.ReadInt32();
-		abilityBar.RamboPosition = new Point(px2, py2);
+		abilityBar.RamboSize = new Size(file.ReadInt32(), file.ReadInt32());
+		abilityBar.RamboPosition = new Point(file.ReadInt32(), file.ReadInt32());
 		abilityBar.RamboTransparent = file.ReadInt32();
 		abilityBar.InRamboMode = file.ReadBoolean();
 
 		
 		// Ninth record: the ability icon's normal mode. It has its own abilityIcon image set,
 		// separate from the ability bar's.
-		version = file.ReadInt32(); // read file version
+		file.ReadInt32(); // layout length
 		layout = file.ReadString();
 		if (layout == "One")
 		{
@@ -383,18 +349,14 @@ public partial class Form1 : System.Windows.Forms.Form
 			abilityIcon.DesignLayout = HudItem.Layout.Five;
 			abilityIcon.BitmapID = ManagedTextureManager.Instance.LoadTexture("Resource/HudImages/abilityIcon5.png", 0);
 		}
-		 x = file.ReadInt32();
-		 y = file.ReadInt32();
-		abilityIcon.Size = new Size(x, y);
-		p1 = file.ReadInt32();
-		p2 = file.ReadInt32();
-		abilityIcon.Position = new Point(p1, p2);
+		abilityIcon.Size = new Size(file.ReadInt32(), file.ReadInt32());
+		abilityIcon.Position = new Point(file.ReadInt32(), file.ReadInt32());
 		abilityIcon.Transparent = file.ReadInt32();
 		abilityIcon.InGhostMode = file.ReadBoolean();
 
 
 		// Tenth record: the ability icon's alternate mode.
-		version = file.ReadInt32(); // read file version
+		file.ReadInt32(); // layout length
 		layout = file.ReadString();
 		if (layout == "One")
 		{
@@ -423,18 +385,14 @@ public partial class Form1 : System.Windows.Forms.Form
 		}
 		 // p12 and p22 hold the size first and are then overwritten with the position. This is
 		 // safe because RamboSize is assigned before the second pair of reads.
-		 p12 = file.ReadInt32();
-		p22 = file.ReadInt32();
-		abilityIcon.RamboSize = new Size(p12, p22);
-		p12 = file.ReadInt32();
-		p22 = file.ReadInt32();
-		abilityIcon.RamboPosition = new Point(p12, p22);
+		abilityIcon.RamboSize = new Size(file.ReadInt32(), file.ReadInt32());
+		abilityIcon.RamboPosition = new Point(file.ReadInt32(), file.ReadInt32());
 		abilityIcon.RamboTransparent = file.ReadInt32();
 		abilityIcon.InRamboMode = file.ReadBoolean();
 
 
 		// Eleventh record: the sound bar's normal mode.
-		version = file.ReadInt32(); // read file version
+		file.ReadInt32(); // layout length
 		layout = file.ReadString();
 		if (layout == "One")
 		{
@@ -461,18 +419,14 @@ public partial class Form1 : System.Windows.Forms.Form
 			soundBar.DesignLayout = HudItem.Layout.Five;
 			soundBar.BitmapID = ManagedTextureManager.Instance.LoadTexture("Resource/HudImages/soundBar5.png", 0);
 		}
-		 x = file.ReadInt32();
-		 y = file.ReadInt32();
-		soundBar.Size = new Size(x, y);
-		 p1 = file.ReadInt32();
-		 p2 = file.ReadInt32();
-		soundBar.Position = new Point(p1, p2);
+		soundBar.Size = new Size(file.ReadInt32(), file.ReadInt32());
+		soundBar.Position = new Point(file.ReadInt32(), file.ReadInt32());
 		soundBar.Transparent = file.ReadInt32();
 		soundBar.InGhostMode = file.ReadBoolean();
 
 
 		// Twelfth record: the sound bar's alternate mode.
-		version = file.ReadInt32(); // read file version
+		file.ReadInt32(); // layout length
 		layout = file.ReadString();
 		if (layout == "One")
 		{
@@ -499,18 +453,14 @@ public partial class Form1 : System.Windows.Forms.Form
 			soundBar.RamboDesignLayout = HudItem.Layout.Five;
 			soundBar.RamboBitmapID = ManagedTextureManager.Instance.LoadTexture("Resource/HudImages/soundBar5.png", 0);
 		}
-		 p12 = file.ReadInt32();
-		 p22 = file.ReadInt32();
-		soundBar.RamboSize = new Size(p12, p22);
-		 px2 = file.ReadInt32();
-		py2 = file.ReadInt32();
-		soundBar.RamboPosition = new Point(px2, py2);
+		soundBar.RamboSize = new Size(file.ReadInt32(), file.ReadInt32());
+		soundBar.RamboPosition = new Point(file.ReadInt32(), file.ReadInt32());
 		soundBar.RamboTransparent = file.ReadInt32();
 		soundBar.InRamboMode = file.ReadBoolean();
 
 
 		// Thirteenth record: the ammo bar's normal mode.
-		version = file.ReadInt32(); // read file version
+		file.ReadInt32(); // layout length
 		layout = file.ReadString();
 		if (layout == "One")
 		{
@@ -537,18 +487,14 @@ public partial class Form1 : System.Windows.Forms.Form
 			ammoBar.DesignLayout = HudItem.Layout.Five;
 			ammoBar.BitmapID = ManagedTextureManager.Instance.LoadTexture("Resource/HudImages/ammoBar5.png", 0);
 		}
-		 x = file.ReadInt32();
-		 y = file.ReadInt32();
-		ammoBar.Size = new Size(x, y);
-		 p1 = file.ReadInt32();
-		 p2 = file.ReadInt32();
-		ammoBar.Position = new Point(p1, p2);
+		ammoBar.Size = new Size(file.ReadInt32(), file.ReadInt32());
+		ammoBar.Position = new Point(file.ReadInt32(), file.ReadInt32());
 		ammoBar.Transparent = file.ReadInt32();
 		ammoBar.InGhostMode = file.ReadBoolean();
 
 
 		// Fourteenth record: the ammo bar's alternate mode.
-		version = file.ReadInt32(); // read file version
+		file.ReadInt32(); // layout length
 		layout = file.ReadString();
 		if (layout == "One")
 		{
@@ -575,18 +521,14 @@ public partial class Form1 : System.Windows.Forms.Form
 			ammoBar.RamboDesignLayout = HudItem.Layout.Five;
 			ammoBar.RamboBitmapID = ManagedTextureManager.Instance.LoadTexture("Resource/HudImages/ammoBar5.png", 0);
 		}
-		 p12 = file.ReadInt32();
-		 p22 = file.ReadInt32();
-		ammoBar.RamboSize = new Size(p12, p22);
-		 px2 = file.ReadInt32();
-		py2 = file.ReadInt32();
-		ammoBar.RamboPosition = new Point(px2, py2);
+		ammoBar.RamboSize = new Size(file.ReadInt32(), file.ReadInt32());
+		ammoBar.RamboPosition = new Point(file.ReadInt32(), file.ReadInt32());
 		ammoBar.RamboTransparent = file.ReadInt32();
 		ammoBar.InRamboMode = file.ReadBoolean();
 
 
 		// Fifteenth record: the weapon icon's normal mode.
-		version = file.ReadInt32(); // read file version
+		file.ReadInt32(); // layout length
 		layout = file.ReadString();
 		if (layout == "One")
 		{
@@ -613,19 +555,15 @@ public partial class Form1 : System.Windows.Forms.Form
 			weaponIcon.DesignLayout = HudItem.Layout.Five;
 			weaponIcon.BitmapID = ManagedTextureManager.Instance.LoadTexture("Resource/HudImages/weaponIcon5.png", 0);
 		}
-		 x = file.ReadInt32();
-		 y = file.ReadInt32();
-		weaponIcon.Size = new Size(x, y);
-		 p1 = file.ReadInt32();
-		 p2 = file.ReadInt32();
-		weaponIcon.Position = new Point(p1, p2);
+		weaponIcon.Size = new Size(file.ReadInt32(), file.ReadInt32());
+		weaponIcon.Position = new Point(file.ReadInt32(), file.ReadInt32());
 		weaponIcon.Transparent = file.ReadInt32();
 		weaponIcon.InGhostMode = file.ReadBoolean();
 
 
 		// Sixteenth and last record: the weapon icon's alternate mode. Any bytes after it are
 		// ignored.
-		version = file.ReadInt32(); // read file version
+		file.ReadInt32(); // layout length
 		layout = file.ReadString();
 		if (layout == "One")
 		{
@@ -652,12 +590,8 @@ public partial class Form1 : System.Windows.Forms.Form
 			weaponIcon.RamboDesignLayout = HudItem.Layout.Five;
 			weaponIcon.RamboBitmapID = ManagedTextureManager.Instance.LoadTexture("Resource/HudImages/weaponIcon5.png", 0);
 		}
-		 p12 = file.ReadInt32();
-		 p22 = file.ReadInt32();
-		weaponIcon.RamboSize = new Size(p12, p22);
-		 px2 = file.ReadInt32();
-		py2 = file.ReadInt32();
-		weaponIcon.RamboPosition = new Point(px2, py2);
+		weaponIcon.RamboSize = new Size(file.ReadInt32(), file.ReadInt32());
+		weaponIcon.RamboPosition = new Point(file.ReadInt32(), file.ReadInt32());
 		weaponIcon.RamboTransparent = file.ReadInt32();
 		weaponIcon.InRamboMode = file.ReadBoolean();
 		// Closing the reader also closes the underlying FileStream. This line runs only when all
