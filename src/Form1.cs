@@ -167,10 +167,9 @@ namespace HUD_Ed
             //Dropdown Menu/ Combo Box for the HUD layouts
             //You can choose which layout you would like to use here
             
-            for (int i = 0; i < 5; i++)
+            for (int i = 0; i < (int)HudItem.Layout.LayoutCount; i++)
             {
-                // Adds the first five values of HudItem.Layout as entries; the list is built by
-                // casting 0 to 4, so the enum must define at least those five values in the order
+                // Adds every value of HudItem.Layout before LayoutCount as an entry, in the order
                 // the combo box should show them.
                 this.comboBox1.Items.Add((HudItem.Layout)i);
             }
