@@ -125,9 +125,7 @@ namespace HUD_Ed
                 }
             }
 
-            // This flag's name uses a lower-case "armor", unlike the other alternate-mode flags.
-            // It is kept as declared.
-            if (ramboarmorSelected == true)
+            if (ramboArmorSelected == true)
             {
                 armorBarItem.RamboPosition = new System.Drawing.Point(e.Location.X - armorBarItem.RamboSize.Width / 2, e.Location.Y - armorBarItem.RamboSize.Height / 2);
 

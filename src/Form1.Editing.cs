@@ -163,10 +163,10 @@ namespace HUD_Ed
 				else
 				{
 					armorBarItem.RamboSize = new Size((int)Width_Box.Value, (int)Height_Box.Value);
-					// The Rambo scale here divides by ramboarmorRECT, not armorRECT. Each mode
+					// The Rambo scale here divides by ramboArmorRECT, not armorRECT. Each mode
 					// keeps its own reference size.
-					armorRamboScaleX = (float)armorBarItem.RamboSize.Width / (float)ramboarmorRECT.Width;
-					armorRamboScaleY = (float)armorBarItem.RamboSize.Height / (float)ramboarmorRECT.Height;
+					armorRamboScaleX = (float)armorBarItem.RamboSize.Width / (float)ramboArmorRECT.Width;
+					armorRamboScaleY = (float)armorBarItem.RamboSize.Height / (float)ramboArmorRECT.Height;
 					armorBarItem.RamboPosition = new Point((int)X_Box.Value, (int)Y_Box.Value);
 					armorBarItem.RamboTransparent = (int)transparent.Value;
 					transparentTrackBar.Value = armorBarItem.RamboTransparent;

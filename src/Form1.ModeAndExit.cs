@@ -40,8 +40,8 @@ namespace HUD_Ed
             if(armorSelected)
                 armorSelected = false;
 
-            if(ramboarmorSelected)
-                ramboarmorSelected = false;
+            if(ramboArmorSelected)
+                ramboArmorSelected = false;
 
             if(sprintSelected)
                 sprintSelected = false;

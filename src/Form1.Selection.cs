@@ -205,14 +205,14 @@ namespace HUD_Ed
 					this.textBox1.Text = "Armor Bar";
 				}
 			}
-			// This is the rambo counterpart for the armor bar. It sets ramboarmorSelected and
+			// This is the rambo counterpart for the armor bar. It sets ramboArmorSelected and
 			// fills the controls from the rambo fields.
 			if(e.Button == MouseButtons.Left && e.Location.X < this.armorBarItem.RamboPosition.X + this.armorBarItem.RamboSize.Width && e.Location.Y < this.armorBarItem.RamboPosition.Y + this.armorBarItem.RamboSize.Height && (e.Location.X > this.armorBarItem.RamboPosition.X  && e.Location.Y > this.armorBarItem.RamboPosition.Y))
 			{
 				if(rambo.Checked == true && this.armorBarItem.InRamboMode == true)
 				{
 					EnableControls();
-					this.ramboarmorSelected = true;
+					this.ramboArmorSelected = true;
 					this.textBox1.Text = "";
 					this.X_Box.Value = this.armorBarItem.RamboPosition.X;
 					this.Y_Box.Value = this.armorBarItem.RamboPosition.Y;

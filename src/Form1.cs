@@ -32,7 +32,7 @@ namespace HUD_Ed
         private float healthRamboScaleY = 1.0f;//Default Health RamboScale Float y
 
         private bool armorSelected = false;//Is the armor control Selected
-        private bool ramboarmorSelected = false;//Is the armor in Rambo Mode Selected
+        private bool ramboArmorSelected = false;//Is the armor in Rambo Mode Selected
         private HudItem armorBarItem = new HudItem();//ArmorBar Class Object
         private float armorGhostScaleX = 1.0f; //Default Armor GhostScale Float x
         private float armorGhostScaleY = 1.0f; //Default Armor GhostScale Float y
@@ -94,7 +94,7 @@ namespace HUD_Ed
         private Rectangle healthRECT;//Health Bar Source Rectangle
         private Rectangle ramboHealthRECT;//Rambo Health Bar Source Rectangle
         private Rectangle armorRECT;//Armor Bar Source Rectangle
-        private Rectangle ramboarmorRECT;//Rambo Armor Bar Source Rectangle
+        private Rectangle ramboArmorRECT;//Rambo Armor Bar Source Rectangle
         private Rectangle sprintRECT;//Sprint Bar Source Rectangle
         private Rectangle ramboSprintRECT;//Rambo Sprint Bar Source Rectangle
         private Rectangle abilityRECT;//Ability Bar Source Rectangle
@@ -399,7 +399,7 @@ namespace HUD_Ed
             //Initial Value of the Armor
             armorRECT = new Rectangle(0, 0, 128, 128);
             //Initial Value of the Rambo Armor
-            ramboarmorRECT = new Rectangle(0, 0, 128, 128);
+            ramboArmorRECT = new Rectangle(0, 0, 128, 128);
             //Initial Value of the Sprint Bar
             sprintRECT = new Rectangle(0, 0, 128, 128);
             //Initial Value of the Rambo Sprint Bar
@@ -441,8 +441,8 @@ namespace HUD_Ed
             armorGhostScaleX = (float)armorBarItem.Size.Width / (float)armorRECT.Width;
             armorGhostScaleY = (float)armorBarItem.Size.Height / (float)armorRECT.Height;
 
-            armorRamboScaleX = (float)armorBarItem.RamboSize.Width / (float)ramboarmorRECT.Width;
-            armorRamboScaleY = (float)armorBarItem.RamboSize.Height / (float)ramboarmorRECT.Height;
+            armorRamboScaleX = (float)armorBarItem.RamboSize.Width / (float)ramboArmorRECT.Width;
+            armorRamboScaleY = (float)armorBarItem.RamboSize.Height / (float)ramboArmorRECT.Height;
 
             sprintGhostScaleX = (float)sprintBar.Size.Width / (float)sprintRECT.Width;
             sprintGhostScaleY = (float)sprintBar.Size.Height / (float)sprintRECT.Height;
@@ -649,7 +649,7 @@ namespace HUD_Ed
                 {
                     ManagedTextureManager.Instance.Draw(armorBarItem.RamboBitmapID, armorBarItem.RamboPosition.X,
                         armorBarItem.RamboPosition.Y, armorRamboScaleX,
-                        armorRamboScaleY, ramboarmorRECT, 0, 0, 0.0f,
+                        armorRamboScaleY, ramboArmorRECT, 0, 0, 0.0f,
                         System.Drawing.Color.FromArgb(armorBarItem.RamboTransparent, 255, 255, 255).ToArgb());
                 }
             }//END OF ARMOR RENDERING CONDITIONS
@@ -845,7 +845,7 @@ namespace HUD_Ed
                 else
                     //Otherwise, display our rambo armor bar
                     ManagedTextureManager.Instance.Draw(armorBarItem.RamboBitmapID, 0, 0,
-                        1.0f, 1.0f, ramboarmorRECT, 0, 0, 0.0f,
+                        1.0f, 1.0f, ramboArmorRECT, 0, 0, 0.0f,
                         System.Drawing.Color.FromArgb(armorBarItem.RamboTransparent, 255, 255, 255).ToArgb());
             }//End of armor item being shown first as per our positional orders.....
 
