@@ -74,7 +74,7 @@ namespace VELLELIX
         {
             foreach (ManagedSwapChain swapChain in this.swapChains)
             {
-                if (swapChain.renderWindow == renderWindow)
+                if (swapChain.RenderWindow == renderWindow)
                     return swapChain;
             }
             return null;

@@ -14,17 +14,17 @@ namespace VELLELIX
         /// settings.
         /// </summary>
         private PresentParameters presentParams = null;
-        private Control RenderWindow = null;
+        private Control renderWindow = null;
         private SwapChain chain = null;
         #endregion
 
         /// <summary>
         /// Control the swap chain uses to get its rendering context from
         /// </summary>
-        public Control renderWindow
+        public Control RenderWindow
         {
-            get { return RenderWindow; }
-            set { RenderWindow = value; }
+            get { return renderWindow; }
+            set { renderWindow = value; }
         }
 
         /// <summary>
