@@ -179,10 +179,10 @@ namespace HUD_Ed
             w.Write(abilityIcon.Transparent);
             w.Write(abilityIcon.InGhostMode);
 
-            string AbilItemRam_Layout = abilityIcon.RamboDesignLayout.ToString();
-            len = AbilItemRam_Layout.Length;
+            string AbilIconRam_Layout = abilityIcon.RamboDesignLayout.ToString();
+            len = AbilIconRam_Layout.Length;
             w.Write(len);
-            w.Write(AbilItemRam_Layout);
+            w.Write(AbilIconRam_Layout);
             w.Write(abilityIcon.RamboSize.Width);
             w.Write(abilityIcon.RamboSize.Height);
             w.Write(abilityIcon.RamboPosition.X);
