@@ -22,7 +22,7 @@ namespace HUD_Ed
         /// This marks unsaved changes and decides whether exit asks to save.
         /// </summary>
         public bool modSave;
-        public Boolean newAutoSave;
+        public bool newAutoSave;
 
         /// <summary>
         /// On mouse release, every drag flag for both modes is cleared, so the next mouse move

@@ -623,7 +623,7 @@ public partial class Form1 : System.Windows.Forms.Form
 
 
 		// The path is relative and gets combined with the startup folder inside Load.
-		Profile = ("SavedFiles/P_One.bin");
+		Profile = "SavedFiles/P_One.bin";
 		Load(Profile);
 		// LoadSet runs only after Load has returned, so it sees the values just read from the
 		// file.
@@ -651,7 +651,7 @@ public partial class Form1 : System.Windows.Forms.Form
 		button3.Enabled = false;
 
 		// This must point at a file written in the same 16-record order that Load expects.
-		Profile = ("SavedFiles/P_Two.bin");
+		Profile = "SavedFiles/P_Two.bin";
 		Load(Profile);
 		LoadSet();
 	}
