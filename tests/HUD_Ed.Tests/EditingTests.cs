@@ -4,9 +4,9 @@ using Xunit;
 namespace HUD_Ed.Tests
 {
     /// <summary>
-    /// Jobs 6 to 11 on P_One.bin. Its Ghost health bar is 256 x 32 at (44, 20), layout Two, opacity
-    /// 255, and its Ghost armor bar 256 x 32 at (44, 60); their Rambo copies are layout Four, opacity
-    /// 200, at (44, 548) and (44, 508).
+    /// Mode switch, add, select, drag, edit and remove, on P_One.bin. Its Ghost health bar is
+    /// 256 x 32 at (44, 20), layout Two, opacity 255, and its Ghost armor bar 256 x 32 at (44, 60);
+    /// their Rambo copies are layout Four, opacity 200, at (44, 548) and (44, 508).
     /// </summary>
     public class EditingTests
     {

@@ -5,9 +5,9 @@ using Xunit;
 namespace HUD_Ed.Tests
 {
     /// <summary>
-    /// Jobs 2, 12, 13 and 14. The shipped files differ in where their Ghost health bar stands:
-    /// Default, Whitmore, Small, Hood, Joker, Dara, P_One, P_Two and P_Three put it at x = 20, 24,
-    /// 28 ... 52.
+    /// The profile buttons, presets, save and exit. The shipped files differ in where their Ghost
+    /// health bar stands: Default, Whitmore, Small, Hood, Joker, Dara, P_One, P_Two and P_Three
+    /// put it at x = 20, 24, 28 ... 52.
     /// </summary>
     public class ProfileTests
     {
