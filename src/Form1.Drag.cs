@@ -7,10 +7,11 @@ namespace HUD_Ed
     public partial class Form1 : System.Windows.Forms.Form
     {
         /// <summary>
-        /// Handles a mouse-down on the preview: each selected element, normal or alternate
-        /// placement, is centred on the pointer and then clamped so it lies wholly inside
-        /// splitContainer1.Panel1. The flags are tested one after another rather than as an else-if
-        /// chain, so if several are set at once, every selected placement moves to the same click.
+        /// Handles a pointer move over the preview while the button is held: each selected element,
+        /// normal or alternate placement, is centred on the pointer and then clamped so it lies
+        /// wholly inside splitContainer1.Panel1. The flags are tested one after another rather than
+        /// as an else-if chain, so if several are set at once, every selected placement moves to the
+        /// same point.
         /// </summary>
         private void MouseDown_Click(object sender, System.Windows.Forms.MouseEventArgs e)
         {
