@@ -498,7 +498,7 @@ namespace HUD_Ed
         {
             // Each checkbox is made to show whether its item is in the mode being edited: the
             // Ghost flags are used when ghost is checked, and the Rambo flags in every other case.
-            if (ghost.Checked != false)
+            if (ghost.Checked == true)
             {
                 // Setting Checked in code can raise the checkbox's CheckedChanged handler, so each
                 // of these assignments may cause side effects.
